@@ -1,0 +1,319 @@
+using MELVANIX.AutorizadorService;
+using System;
+using System.Collections.Generic;
+
+namespace MELVANIX
+{
+
+    /// <summary>
+    /// Client wrapper over the generated authorization service proxy; each call opens a new proxy
+    /// and copies the service response into the library's own types.
+    /// </summary>
+    [Serializable]
+    public class IntegraFuncional
+    {
+
+        /// <summary>
+        /// Single instance reused by every Autenticar call, so each login overwrites the token and
+        /// code of the previous one.
+        /// </summary>
+        private IntegraFuncionalAutenticar ologin;
+
+        public IntegraFuncional()
+        {
+            // Creating the login holder here means Autenticar never returns null.
+            SetInstance();
+        }
+
+        private void SetInstance()
+        {
+            ologin = new IntegraFuncionalAutenticar();
+        }
+
+        /// <summary>
+        /// Realiza autenticação de conexão do cliente com o servidor de integração
+        /// </summary>
+        public IntegraFuncionalAutenticar Autenticar(string Login, string Senha)
+        {
+            try
+            {
+                AutenticacaoRequest oAutenticacao = new AutenticacaoRequest();
+
+               // Login and password go straight through with no trimming or empty check; the
+               // service decides whether they are valid.
+               oAutenticacao.Login = Login;
+               oAutenticacao.Senha = Senha;
+
+               AutenticacaoResponse oAutenticarResult = new AutorizadorServiceClient().Autenticar(oAutenticacao);
+
+                // Codigo is a Status enum in the service contract, so ToString gives the member
+                // name, not a number.
+                ologin.Codigo = oAutenticarResult.Codigo.ToString();
+                ologin.Descricao = oAutenticarResult.Descricao;
+                // This token must be passed to every later call in this class.
+                ologin.Token = oAutenticarResult.Token;
+
+                return ologin;
+            }
+            catch (Exception ex)
+            {
+                // Rethrowing a plain Exception keeps only the message: the original exception
+                // type, inner exception and stack trace are lost, so callers cannot tell a
+                // communication failure from a service fault.
+                throw new Exception(ex.Message);
+            }
+        }
+
+        /// <summary>
+        /// Solicita autorização passando os itens a serem faturados com os códigos EANs, informações dos produtos.
+        /// </summary>
+        public IntegraFuncionalAutorizacaoResponse SolicitarAutorizacao(string Token, string CnpjEstabelecimento, bool DeliveryMPS, string NumeroCartao, List<ProdutoAutorizacao> ListaProdutos)
+        {
+
+            // Created before the try so every field keeps its default until the call succeeds.
+            IntegraFuncionalAutorizacaoResponse oIntegraFuncional = new IntegraFuncionalAutorizacaoResponse();
+
+            try
+            {
+                AutorizacaoRequest oSolicitarAutorizacao = new AutorizacaoRequest();
+
+                oSolicitarAutorizacao.Token = Token;
+                oSolicitarAutorizacao.CnpjEstabelecimento = CnpjEstabelecimento;
+                oSolicitarAutorizacao.DeliveryMPS = DeliveryMPS;
+                oSolicitarAutorizacao.NumeroCartao = NumeroCartao;
+                // The request list always starts empty; a null ListaProdutos argument fails at
+                // Count and surfaces as the rethrown message.
+                oSolicitarAutorizacao.ListaProdutos = new List<AutorizadorService.ProdutoAutorizacao>();
+
+                AutorizadorService.ProdutoAutorizacao aProduto = new AutorizadorService.ProdutoAutorizacao();
+
+                for (int i = 0; i < ListaProdutos.Count; i++)
+                {
+                    aProduto = new AutorizadorService.ProdutoAutorizacao();
+                    aProduto.Ean = ListaProdutos[i].Ean;
+                    // NumeroCrmo is always sent as "0" whatever the caller supplied; the other
+                    // prescriber fields (TipoCrmo, UfCrmo) are passed through.
+                    aProduto.NumeroCrmo = "0";
+                    // Quantidade is already Int32, so the conversion leaves the value unchanged.
+                    aProduto.Quantidade = Convert.ToInt32(ListaProdutos[i].Quantidade);
+                    aProduto.TipoCrmo = ListaProdutos[i].TipoCrmo;
+                    aProduto.UfCrmo = ListaProdutos[i].UfCrmo;
+                    aProduto.ValorUnitario = ListaProdutos[i].ValorUnitario;
+                    aProduto.DataReceita = ListaProdutos[i].DataReceita;
+                    oSolicitarAutorizacao.ListaProdutos.Add(aProduto);
+                }
+
+                // Every product goes in a single request, so one call covers the whole sale.
+                AutorizacaoResponse oSolicitarAutorizacaoResult = new AutorizadorServiceClient().SolicitarAutorizacao(oSolicitarAutorizacao);
+
+                oIntegraFuncional.DataAutorizacao = oSolicitarAutorizacaoResult.DataAutorizacao;
+                oIntegraFuncional.NumeroAutorizacao = oSolicitarAutorizacaoResult.NumeroAutorizacao;
+                oIntegraFuncional.NumeroSequencial = oSolicitarAutorizacaoResult.NumeroSequencial;
+                oIntegraFuncional.TotalComReceita = oSolicitarAutorizacaoResult.TotalComReceita;
+                oIntegraFuncional.TotalDesconto = oSolicitarAutorizacaoResult.TotalDesconto;
+                oIntegraFuncional.TotalPmc = oSolicitarAutorizacaoResult.TotalPmc;
+                oIntegraFuncional.TotalSemReceita = oSolicitarAutorizacaoResult.TotalSemReceita;
+                oIntegraFuncional.ValorCartao = oSolicitarAutorizacaoResult.ValorCartao;
+                oIntegraFuncional.ValorTotal = oSolicitarAutorizacaoResult.ValorTotal;
+                oIntegraFuncional.ValorVista = oSolicitarAutorizacaoResult.ValorVista;
+                // Codigo must be read before returning, because a response without an exception
+                // can still carry a refusal code.
+                oIntegraFuncional.Codigo = oSolicitarAutorizacaoResult.Codigo.ToString();
+                // Descricao is a string; a null description throws here and is reported as a
+                // failure even though the service answered.
+                oIntegraFuncional.Mensagem = oSolicitarAutorizacaoResult.Descricao.ToString();
+
+                ProdutoAutorizacao oProdutoAutorizacao = new ProdutoAutorizacao();
+
+                // The returned product list is rebuilt from the service's items, which carry
+                // QuantidadeReceitada, a field not sent in the request.
+                oIntegraFuncional.ListaProdutos = new ListaProdutos();
+                oIntegraFuncional.ListaProdutos.ProdutoAutorizacao = new List<ProdutoAutorizacao>();
+                // A null product list in the response throws here, so a reply without products is
+                // reported as an error.
+                for (int i = 0; i < oSolicitarAutorizacaoResult.ListaProdutos.Count; i++)
+                {
+                    oProdutoAutorizacao = new ProdutoAutorizacao();
+                    oProdutoAutorizacao.DataReceita = oSolicitarAutorizacaoResult.ListaProdutos[i].DataReceita;
+                    oProdutoAutorizacao.Ean = oSolicitarAutorizacaoResult.ListaProdutos[i].Ean;
+                    oProdutoAutorizacao.NumeroCrmo = oSolicitarAutorizacaoResult.ListaProdutos[i].NumeroCrmo;
+                    oProdutoAutorizacao.Quantidade = oSolicitarAutorizacaoResult.ListaProdutos[i].Quantidade;
+                    oProdutoAutorizacao.QuantidadeReceitada = oSolicitarAutorizacaoResult.ListaProdutos[i].QuantidadeReceitada;
+                    oProdutoAutorizacao.TipoCrmo = oSolicitarAutorizacaoResult.ListaProdutos[i].TipoCrmo;
+                    oProdutoAutorizacao.UfCrmo = oSolicitarAutorizacaoResult.ListaProdutos[i].UfCrmo;
+                    oProdutoAutorizacao.ValorUnitario = oSolicitarAutorizacaoResult.ListaProdutos[i].ValorUnitario;
+
+                    oIntegraFuncional.ListaProdutos.ProdutoAutorizacao.Add(oProdutoAutorizacao);
+                }
+
+                return oIntegraFuncional;
+            }
+            catch (Exception ex)
+            {
+
+                throw new Exception(ex.Message);
+            }
+        }
+
+        /// <summary>
+        /// Informar como finalizado o processo de venda. 
+        /// </summary>
+        public IntegraFuncionalAutorizacaoResponse ConfirmaAutorizacao(string Token, int NumeroAutorizacao, int NumeroSequencial, DateTime DataAutorizacao, string CnpjEstabelecimento, bool DeliveryMPS, string NumeroCartao)
+        {
+            // Confirmation reuses the authorization response type; ListaProdutos stays null
+            // because this reply carries no products.
+            IntegraFuncionalAutorizacaoResponse oIntegraFuncional = new IntegraFuncionalAutorizacaoResponse();
+
+            try
+            {
+                AutorizacaoConfirmacaoRequest oAutorizacaoConfirmacaoRequest = new AutorizacaoConfirmacaoRequest();
+
+                oAutorizacaoConfirmacaoRequest.Token = Token;
+                // NumeroAutorizacao, NumeroSequencial and DataAutorizacao must be the values
+                // returned by SolicitarAutorizacao for the same sale.
+                oAutorizacaoConfirmacaoRequest.NumeroAutorizacao = NumeroAutorizacao;
+                oAutorizacaoConfirmacaoRequest.NumeroSequencial = NumeroSequencial;
+                oAutorizacaoConfirmacaoRequest.DataAutorizacao = DataAutorizacao;
+                oAutorizacaoConfirmacaoRequest.CnpjEstabelecimento = CnpjEstabelecimento;
+                oAutorizacaoConfirmacaoRequest.DeliveryMPS = DeliveryMPS;
+                // The card number is trimmed here and in AtualizarNumeroCupom but not in
+                // CancelarAutorizacao; a null card number throws.
+                oAutorizacaoConfirmacaoRequest.NumeroCartao = NumeroCartao.Trim();
+
+                AutorizacaoResponse ConfirmaAutorizacaoResult =  new AutorizadorServiceClient().ConfirmarAutorizacao(oAutorizacaoConfirmacaoRequest);
+
+                oIntegraFuncional.DataAutorizacao = ConfirmaAutorizacaoResult.DataAutorizacao;
+                oIntegraFuncional.NumeroAutorizacao = ConfirmaAutorizacaoResult.NumeroAutorizacao;
+                oIntegraFuncional.NumeroSequencial = ConfirmaAutorizacaoResult.NumeroSequencial;
+                oIntegraFuncional.TotalComReceita = ConfirmaAutorizacaoResult.TotalComReceita;
+                oIntegraFuncional.TotalDesconto = ConfirmaAutorizacaoResult.TotalDesconto;
+                oIntegraFuncional.TotalPmc = ConfirmaAutorizacaoResult.TotalPmc;
+                oIntegraFuncional.TotalSemReceita = ConfirmaAutorizacaoResult.TotalSemReceita;
+                oIntegraFuncional.ValorCartao = ConfirmaAutorizacaoResult.ValorCartao;
+                oIntegraFuncional.ValorTotal = ConfirmaAutorizacaoResult.ValorTotal;
+                oIntegraFuncional.ValorVista = ConfirmaAutorizacaoResult.ValorVista;
+                oIntegraFuncional.Codigo = ConfirmaAutorizacaoResult.Codigo.ToString();
+                oIntegraFuncional.Mensagem = ConfirmaAutorizacaoResult.Descricao.ToString();
+
+                return oIntegraFuncional;
+
+            }
+            catch (Exception ex)
+            {
+
+                throw new Exception(ex.Message);
+            }
+        }
+
+        /// <summary>
+        ///  Informar o número do cupom fiscal.
+        /// </summary>
+        public IntegraFuncionalCupomResponse AtualizarNumeroCupom(string Token, int NumeroAutorizacaoVenda, DateTime DataAutorizacaoVenda, string CnpjEstabelecimento, string NumeroCartao, string NumeroDocumento)
+        {
+            IntegraFuncionalCupomResponse oIntegraFuncional = new IntegraFuncionalCupomResponse();
+            try
+            {
+                AtualizarNumeroCupomRequest oAutorizacaoConfirmacaoRequest = new AtualizarNumeroCupomRequest();
+
+                oAutorizacaoConfirmacaoRequest.Token = Token;
+                oAutorizacaoConfirmacaoRequest.CnpjEstabelecimento = CnpjEstabelecimento;
+                // Takes the authorization number and date from the approved sale, linking the
+                // fiscal receipt to it.
+                oAutorizacaoConfirmacaoRequest.NumeroAutorizacaoVenda = NumeroAutorizacaoVenda;
+                oAutorizacaoConfirmacaoRequest.NumeroCartao = NumeroCartao.Trim();
+                oAutorizacaoConfirmacaoRequest.DataAutorizacaoVenda = DataAutorizacaoVenda;
+                // NumeroDocumento is the fiscal receipt number, sent as given.
+                oAutorizacaoConfirmacaoRequest.NumeroDocumento = NumeroDocumento;
+
+                CupomResponse AtualizarNumeroCupomResult =  new AutorizadorServiceClient().AtualizarNumeroCupom(oAutorizacaoConfirmacaoRequest);
+
+                oIntegraFuncional.Codigo = AtualizarNumeroCupomResult.Codigo.ToString();
+                oIntegraFuncional.Descricao = AtualizarNumeroCupomResult.Descricao.ToString();
+
+                return oIntegraFuncional;
+            }
+            catch (Exception ex)
+            {
+
+                throw new Exception(ex.Message);
+            }
+
+        }
+
+        /// <summary>
+        /// Cancela o processo de autorização  
+        /// </summary>
+        public IntegraFuncionalAutorizacaoResponse CancelarAutorizacao(string Token, int NumeroAutorizacao, int NumeroSequencial, DateTime DataAutorizacao, string CnpjEstabelecimento, decimal ValorTotal, bool DeliveryMPS, string NumeroCartao)
+        {
+            // Only the identifiers, code, message and ValorTotal are filled in; the other totals
+            // stay at zero.
+            IntegraFuncionalAutorizacaoResponse oIntegraFuncional = new IntegraFuncionalAutorizacaoResponse();
+            try
+            {
+                AutorizacaoCancelamentoRequest oAutorizacaoCancelamentoRequest = new AutorizacaoCancelamentoRequest();
+
+                oAutorizacaoCancelamentoRequest.Token = Token;
+                oAutorizacaoCancelamentoRequest.NumeroAutorizacao = NumeroAutorizacao;
+                oAutorizacaoCancelamentoRequest.NumeroSequencial = NumeroSequencial;
+                oAutorizacaoCancelamentoRequest.DataAutorizacao = DataAutorizacao;
+                oAutorizacaoCancelamentoRequest.CnpjEstabelecimento = CnpjEstabelecimento;
+                oAutorizacaoCancelamentoRequest.DeliveryMPS = DeliveryMPS;
+                oAutorizacaoCancelamentoRequest.NumeroCartao = NumeroCartao;
+                // ValorTotal is sent to the service with the cancellation request.
+                oAutorizacaoCancelamentoRequest.ValorTotal = ValorTotal;
+
+                CancelamentoResponse CancelarAutorizacaoResult =   new AutorizadorServiceClient().CancelarAutorizacao(oAutorizacaoCancelamentoRequest);
+
+                oIntegraFuncional.DataAutorizacao = CancelarAutorizacaoResult.DataAutorizacao;
+                oIntegraFuncional.NumeroAutorizacao = CancelarAutorizacaoResult.NumeroAutorizacao;
+                oIntegraFuncional.NumeroSequencial = CancelarAutorizacaoResult.NumeroSequencial;
+                oIntegraFuncional.Codigo = CancelarAutorizacaoResult.Codigo.ToString();
+                oIntegraFuncional.Mensagem = CancelarAutorizacaoResult.Descricao.ToString();
+                oIntegraFuncional.ValorTotal = CancelarAutorizacaoResult.ValorTotal;
+
+
+                return oIntegraFuncional;
+            }
+            catch (Exception ex)
+            {
+
+                throw new Exception(ex.Message);
+            }
+        }
+
+        /// <summary>
+        ///  Consulta o status da transação.
+        /// </summary>
+        public IntegraFuncionalStatusTransacaoResponse ConsultarStatusTransacao(string Token, int CodigoAutorizacao, int CodigoSequencial, DateTime DataDaVenda)
+        {
+            // Only Codigo and Descricao come back; the transaction state is read from Codigo.
+            IntegraFuncionalStatusTransacaoResponse oStatusTransacaoResponse = new IntegraFuncionalStatusTransacaoResponse();
+            try
+            {
+                ConsultarStatusTransacaoRequest oConsultarStatusTransacaoRequest = new ConsultarStatusTransacaoRequest();
+
+                oConsultarStatusTransacaoRequest.Token = Token;
+                // CodigoAutorizacao and CodigoSequencial take the NumeroAutorizacao and
+                // NumeroSequencial of the sale.
+                oConsultarStatusTransacaoRequest.CodigoAutorizacao = CodigoAutorizacao;
+                oConsultarStatusTransacaoRequest.CodigoSequencial = CodigoSequencial;
+                oConsultarStatusTransacaoRequest.DataDaVenda = DataDaVenda;
+
+                StatusTransacaoResponse ConsultarStatusTransacaoResult = new AutorizadorServiceClient().ConsultarStatusTransacao(oConsultarStatusTransacaoRequest);
+
+                oStatusTransacaoResponse.Codigo = ConsultarStatusTransacaoResult.Codigo.ToString();
+                oStatusTransacaoResponse.Descricao = ConsultarStatusTransacaoResult.Descricao.ToString();
+
+                return oStatusTransacaoResponse;
+            }
+            catch (Exception ex)
+            {
+
+                throw new Exception(ex.Message);
+                }
+
+        }
+
+
+    }
+}
