@@ -345,4 +345,18 @@ namespace MELVANIX.AutorizadorService {
             }
         }
     }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="StatusTransacaoResponse", Namespace="http://schemas.datacontract.org/2004/07/Autorizador.WcfService.Responses")]
+    public partial class StatusTransacaoResponse : MELVANIX.AutorizadorService.Response {
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="CupomResponse", Namespace="http://schemas.datacontract.org/2004/07/Autorizador.WcfService.Responses")]
+    public partial class CupomResponse : MELVANIX.AutorizadorService.Response {
+    }
 }
