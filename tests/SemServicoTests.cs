@@ -1,6 +1,9 @@
 using System;
 using Xunit;
 
+// The stand-in that other test classes host listens on the same address: no class runs beside another.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace MELVANIX.Tests
 {
     public class SemServicoTests
