@@ -110,8 +110,8 @@ namespace MELVANIX.Stubs
                 UfCrmo = p.UfCrmo,
                 QuantidadeReceitada = p.DataReceita != default(DateTime) ? p.Quantidade : 0
             }).ToList();
+            decimal total = itens.Sum(i => i.ValorUnitario * i.Quantidade);
             decimal comReceita = itens.Where(i => i.DataReceita != default(DateTime)).Sum(i => i.ValorUnitario * i.Quantidade);
-            decimal semReceita = itens.Where(i => i.DataReceita == default(DateTime)).Sum(i => i.ValorUnitario * i.Quantidade);
             // The stand-in grants no discount, and the whole value is paid in cash.
             AutorizacaoResponse resposta = new AutorizacaoResponse
             {
@@ -120,11 +120,11 @@ namespace MELVANIX.Stubs
                 DataAutorizacao = DateTime.Now,
                 ListaProdutos = itens,
                 TotalComReceita = comReceita,
-                TotalSemReceita = semReceita,
-                TotalPmc = comReceita + semReceita,
+                TotalSemReceita = total - comReceita,
+                TotalPmc = total,
                 TotalDesconto = 0,
-                ValorTotal = comReceita + semReceita,
-                ValorVista = comReceita + semReceita,
+                ValorTotal = total,
+                ValorVista = total,
                 ValorCartao = 0
             };
             vendas.Add(resposta.NumeroAutorizacao, new Venda { Autorizacao = resposta, Estado = Estado.Pendente });
