@@ -44,7 +44,9 @@ namespace MELVANIX
                oAutenticacao.Login = Login;
                oAutenticacao.Senha = Senha;
 
-               AutenticacaoResponse oAutenticarResult = new AutorizadorServiceClient().Autenticar(oAutenticacao);
+               AutenticacaoResponse oAutenticarResult;
+               using (AutorizadorServiceClient oClient = new AutorizadorServiceClient())
+                   oAutenticarResult = oClient.Autenticar(oAutenticacao);
 
                 // Codigo is a Status enum in the service contract, so ToString gives the member
                 // name, not a number.
@@ -104,7 +106,9 @@ namespace MELVANIX
                 }
 
                 // Every product goes in a single request, so one call covers the whole sale.
-                AutorizacaoResponse oSolicitarAutorizacaoResult = new AutorizadorServiceClient().SolicitarAutorizacao(oSolicitarAutorizacao);
+                AutorizacaoResponse oSolicitarAutorizacaoResult;
+                using (AutorizadorServiceClient oClient = new AutorizadorServiceClient())
+                    oSolicitarAutorizacaoResult = oClient.SolicitarAutorizacao(oSolicitarAutorizacao);
 
                 oIntegraFuncional.DataAutorizacao = oSolicitarAutorizacaoResult.DataAutorizacao;
                 oIntegraFuncional.NumeroAutorizacao = oSolicitarAutorizacaoResult.NumeroAutorizacao;
@@ -180,7 +184,9 @@ namespace MELVANIX
                 // CancelarAutorizacao; a null card number throws.
                 oAutorizacaoConfirmacaoRequest.NumeroCartao = NumeroCartao.Trim();
 
-                AutorizacaoResponse ConfirmaAutorizacaoResult =  new AutorizadorServiceClient().ConfirmarAutorizacao(oAutorizacaoConfirmacaoRequest);
+                AutorizacaoResponse ConfirmaAutorizacaoResult;
+                using (AutorizadorServiceClient oClient = new AutorizadorServiceClient())
+                    ConfirmaAutorizacaoResult = oClient.ConfirmarAutorizacao(oAutorizacaoConfirmacaoRequest);
 
                 oIntegraFuncional.DataAutorizacao = ConfirmaAutorizacaoResult.DataAutorizacao;
                 oIntegraFuncional.NumeroAutorizacao = ConfirmaAutorizacaoResult.NumeroAutorizacao;
@@ -225,7 +231,9 @@ namespace MELVANIX
                 // NumeroDocumento is the fiscal receipt number, sent as given.
                 oAutorizacaoConfirmacaoRequest.NumeroDocumento = NumeroDocumento;
 
-                CupomResponse AtualizarNumeroCupomResult =  new AutorizadorServiceClient().AtualizarNumeroCupom(oAutorizacaoConfirmacaoRequest);
+                CupomResponse AtualizarNumeroCupomResult;
+                using (AutorizadorServiceClient oClient = new AutorizadorServiceClient())
+                    AtualizarNumeroCupomResult = oClient.AtualizarNumeroCupom(oAutorizacaoConfirmacaoRequest);
 
                 oIntegraFuncional.Codigo = AtualizarNumeroCupomResult.Codigo.ToString();
                 oIntegraFuncional.Descricao = AtualizarNumeroCupomResult.Descricao.ToString();
@@ -262,7 +270,9 @@ namespace MELVANIX
                 // ValorTotal is sent to the service with the cancellation request.
                 oAutorizacaoCancelamentoRequest.ValorTotal = ValorTotal;
 
-                CancelamentoResponse CancelarAutorizacaoResult =   new AutorizadorServiceClient().CancelarAutorizacao(oAutorizacaoCancelamentoRequest);
+                CancelamentoResponse CancelarAutorizacaoResult;
+                using (AutorizadorServiceClient oClient = new AutorizadorServiceClient())
+                    CancelarAutorizacaoResult = oClient.CancelarAutorizacao(oAutorizacaoCancelamentoRequest);
 
                 oIntegraFuncional.DataAutorizacao = CancelarAutorizacaoResult.DataAutorizacao;
                 oIntegraFuncional.NumeroAutorizacao = CancelarAutorizacaoResult.NumeroAutorizacao;
@@ -299,7 +309,9 @@ namespace MELVANIX
                 oConsultarStatusTransacaoRequest.CodigoSequencial = CodigoSequencial;
                 oConsultarStatusTransacaoRequest.DataDaVenda = DataDaVenda;
 
-                StatusTransacaoResponse ConsultarStatusTransacaoResult = new AutorizadorServiceClient().ConsultarStatusTransacao(oConsultarStatusTransacaoRequest);
+                StatusTransacaoResponse ConsultarStatusTransacaoResult;
+                using (AutorizadorServiceClient oClient = new AutorizadorServiceClient())
+                    ConsultarStatusTransacaoResult = oClient.ConsultarStatusTransacao(oConsultarStatusTransacaoRequest);
 
                 oStatusTransacaoResponse.Codigo = ConsultarStatusTransacaoResult.Codigo.ToString();
                 oStatusTransacaoResponse.Descricao = ConsultarStatusTransacaoResult.Descricao.ToString();
