@@ -73,7 +73,7 @@ namespace MELVANIX
         {
 
             // Created before the try so every field keeps its default until the call succeeds.
-            IntegraFuncionalAutorizacaoResponse oIntegraFuncional = new IntegraFuncionalAutorizacaoResponse();
+            IntegraFuncionalAutorizacaoResponse oAutorizacaoResponse = new IntegraFuncionalAutorizacaoResponse();
 
             try
             {
@@ -110,29 +110,29 @@ namespace MELVANIX
                 using (AutorizadorServiceClient oClient = new AutorizadorServiceClient())
                     oSolicitarAutorizacaoResult = oClient.SolicitarAutorizacao(oSolicitarAutorizacao);
 
-                oIntegraFuncional.DataAutorizacao = oSolicitarAutorizacaoResult.DataAutorizacao;
-                oIntegraFuncional.NumeroAutorizacao = oSolicitarAutorizacaoResult.NumeroAutorizacao;
-                oIntegraFuncional.NumeroSequencial = oSolicitarAutorizacaoResult.NumeroSequencial;
-                oIntegraFuncional.TotalComReceita = oSolicitarAutorizacaoResult.TotalComReceita;
-                oIntegraFuncional.TotalDesconto = oSolicitarAutorizacaoResult.TotalDesconto;
-                oIntegraFuncional.TotalPmc = oSolicitarAutorizacaoResult.TotalPmc;
-                oIntegraFuncional.TotalSemReceita = oSolicitarAutorizacaoResult.TotalSemReceita;
-                oIntegraFuncional.ValorCartao = oSolicitarAutorizacaoResult.ValorCartao;
-                oIntegraFuncional.ValorTotal = oSolicitarAutorizacaoResult.ValorTotal;
-                oIntegraFuncional.ValorVista = oSolicitarAutorizacaoResult.ValorVista;
+                oAutorizacaoResponse.DataAutorizacao = oSolicitarAutorizacaoResult.DataAutorizacao;
+                oAutorizacaoResponse.NumeroAutorizacao = oSolicitarAutorizacaoResult.NumeroAutorizacao;
+                oAutorizacaoResponse.NumeroSequencial = oSolicitarAutorizacaoResult.NumeroSequencial;
+                oAutorizacaoResponse.TotalComReceita = oSolicitarAutorizacaoResult.TotalComReceita;
+                oAutorizacaoResponse.TotalDesconto = oSolicitarAutorizacaoResult.TotalDesconto;
+                oAutorizacaoResponse.TotalPmc = oSolicitarAutorizacaoResult.TotalPmc;
+                oAutorizacaoResponse.TotalSemReceita = oSolicitarAutorizacaoResult.TotalSemReceita;
+                oAutorizacaoResponse.ValorCartao = oSolicitarAutorizacaoResult.ValorCartao;
+                oAutorizacaoResponse.ValorTotal = oSolicitarAutorizacaoResult.ValorTotal;
+                oAutorizacaoResponse.ValorVista = oSolicitarAutorizacaoResult.ValorVista;
                 // Codigo must be read before returning, because a response without an exception
                 // can still carry a refusal code.
-                oIntegraFuncional.Codigo = oSolicitarAutorizacaoResult.Codigo.ToString();
+                oAutorizacaoResponse.Codigo = oSolicitarAutorizacaoResult.Codigo.ToString();
                 // Descricao is a string; a null description throws here and is reported as a
                 // failure even though the service answered.
-                oIntegraFuncional.Mensagem = oSolicitarAutorizacaoResult.Descricao.ToString();
+                oAutorizacaoResponse.Mensagem = oSolicitarAutorizacaoResult.Descricao.ToString();
 
                 ProdutoAutorizacao oProdutoAutorizacao = new ProdutoAutorizacao();
 
                 // The returned product list is rebuilt from the service's items, which carry
                 // QuantidadeReceitada, a field not sent in the request.
-                oIntegraFuncional.ListaProdutos = new ListaProdutos();
-                oIntegraFuncional.ListaProdutos.ProdutoAutorizacao = new List<ProdutoAutorizacao>();
+                oAutorizacaoResponse.ListaProdutos = new ListaProdutos();
+                oAutorizacaoResponse.ListaProdutos.ProdutoAutorizacao = new List<ProdutoAutorizacao>();
                 // A null product list in the response throws here, so a reply without products is
                 // reported as an error.
                 for (int i = 0; i < oSolicitarAutorizacaoResult.ListaProdutos.Count; i++)
@@ -147,10 +147,10 @@ namespace MELVANIX
                     oProdutoAutorizacao.UfCrmo = oSolicitarAutorizacaoResult.ListaProdutos[i].UfCrmo;
                     oProdutoAutorizacao.ValorUnitario = oSolicitarAutorizacaoResult.ListaProdutos[i].ValorUnitario;
 
-                    oIntegraFuncional.ListaProdutos.ProdutoAutorizacao.Add(oProdutoAutorizacao);
+                    oAutorizacaoResponse.ListaProdutos.ProdutoAutorizacao.Add(oProdutoAutorizacao);
                 }
 
-                return oIntegraFuncional;
+                return oAutorizacaoResponse;
             }
             catch (Exception ex)
             {
@@ -166,7 +166,7 @@ namespace MELVANIX
         {
             // Confirmation reuses the authorization response type; ListaProdutos stays null
             // because this reply carries no products.
-            IntegraFuncionalAutorizacaoResponse oIntegraFuncional = new IntegraFuncionalAutorizacaoResponse();
+            IntegraFuncionalAutorizacaoResponse oAutorizacaoResponse = new IntegraFuncionalAutorizacaoResponse();
 
             try
             {
@@ -188,20 +188,20 @@ namespace MELVANIX
                 using (AutorizadorServiceClient oClient = new AutorizadorServiceClient())
                     ConfirmaAutorizacaoResult = oClient.ConfirmarAutorizacao(oAutorizacaoConfirmacaoRequest);
 
-                oIntegraFuncional.DataAutorizacao = ConfirmaAutorizacaoResult.DataAutorizacao;
-                oIntegraFuncional.NumeroAutorizacao = ConfirmaAutorizacaoResult.NumeroAutorizacao;
-                oIntegraFuncional.NumeroSequencial = ConfirmaAutorizacaoResult.NumeroSequencial;
-                oIntegraFuncional.TotalComReceita = ConfirmaAutorizacaoResult.TotalComReceita;
-                oIntegraFuncional.TotalDesconto = ConfirmaAutorizacaoResult.TotalDesconto;
-                oIntegraFuncional.TotalPmc = ConfirmaAutorizacaoResult.TotalPmc;
-                oIntegraFuncional.TotalSemReceita = ConfirmaAutorizacaoResult.TotalSemReceita;
-                oIntegraFuncional.ValorCartao = ConfirmaAutorizacaoResult.ValorCartao;
-                oIntegraFuncional.ValorTotal = ConfirmaAutorizacaoResult.ValorTotal;
-                oIntegraFuncional.ValorVista = ConfirmaAutorizacaoResult.ValorVista;
-                oIntegraFuncional.Codigo = ConfirmaAutorizacaoResult.Codigo.ToString();
-                oIntegraFuncional.Mensagem = ConfirmaAutorizacaoResult.Descricao.ToString();
+                oAutorizacaoResponse.DataAutorizacao = ConfirmaAutorizacaoResult.DataAutorizacao;
+                oAutorizacaoResponse.NumeroAutorizacao = ConfirmaAutorizacaoResult.NumeroAutorizacao;
+                oAutorizacaoResponse.NumeroSequencial = ConfirmaAutorizacaoResult.NumeroSequencial;
+                oAutorizacaoResponse.TotalComReceita = ConfirmaAutorizacaoResult.TotalComReceita;
+                oAutorizacaoResponse.TotalDesconto = ConfirmaAutorizacaoResult.TotalDesconto;
+                oAutorizacaoResponse.TotalPmc = ConfirmaAutorizacaoResult.TotalPmc;
+                oAutorizacaoResponse.TotalSemReceita = ConfirmaAutorizacaoResult.TotalSemReceita;
+                oAutorizacaoResponse.ValorCartao = ConfirmaAutorizacaoResult.ValorCartao;
+                oAutorizacaoResponse.ValorTotal = ConfirmaAutorizacaoResult.ValorTotal;
+                oAutorizacaoResponse.ValorVista = ConfirmaAutorizacaoResult.ValorVista;
+                oAutorizacaoResponse.Codigo = ConfirmaAutorizacaoResult.Codigo.ToString();
+                oAutorizacaoResponse.Mensagem = ConfirmaAutorizacaoResult.Descricao.ToString();
 
-                return oIntegraFuncional;
+                return oAutorizacaoResponse;
 
             }
             catch (Exception ex)
@@ -216,29 +216,29 @@ namespace MELVANIX
         /// </summary>
         public IntegraFuncionalCupomResponse AtualizarNumeroCupom(string Token, int NumeroAutorizacaoVenda, DateTime DataAutorizacaoVenda, string CnpjEstabelecimento, string NumeroCartao, string NumeroDocumento)
         {
-            IntegraFuncionalCupomResponse oIntegraFuncional = new IntegraFuncionalCupomResponse();
+            IntegraFuncionalCupomResponse oCupomResponse = new IntegraFuncionalCupomResponse();
             try
             {
-                AtualizarNumeroCupomRequest oAutorizacaoConfirmacaoRequest = new AtualizarNumeroCupomRequest();
+                AtualizarNumeroCupomRequest oAtualizarNumeroCupomRequest = new AtualizarNumeroCupomRequest();
 
-                oAutorizacaoConfirmacaoRequest.Token = Token;
-                oAutorizacaoConfirmacaoRequest.CnpjEstabelecimento = CnpjEstabelecimento;
+                oAtualizarNumeroCupomRequest.Token = Token;
+                oAtualizarNumeroCupomRequest.CnpjEstabelecimento = CnpjEstabelecimento;
                 // Takes the authorization number and date from the approved sale, linking the
                 // fiscal receipt to it.
-                oAutorizacaoConfirmacaoRequest.NumeroAutorizacaoVenda = NumeroAutorizacaoVenda;
-                oAutorizacaoConfirmacaoRequest.NumeroCartao = NumeroCartao.Trim();
-                oAutorizacaoConfirmacaoRequest.DataAutorizacaoVenda = DataAutorizacaoVenda;
+                oAtualizarNumeroCupomRequest.NumeroAutorizacaoVenda = NumeroAutorizacaoVenda;
+                oAtualizarNumeroCupomRequest.NumeroCartao = NumeroCartao.Trim();
+                oAtualizarNumeroCupomRequest.DataAutorizacaoVenda = DataAutorizacaoVenda;
                 // NumeroDocumento is the fiscal receipt number, sent as given.
-                oAutorizacaoConfirmacaoRequest.NumeroDocumento = NumeroDocumento;
+                oAtualizarNumeroCupomRequest.NumeroDocumento = NumeroDocumento;
 
                 CupomResponse AtualizarNumeroCupomResult;
                 using (AutorizadorServiceClient oClient = new AutorizadorServiceClient())
-                    AtualizarNumeroCupomResult = oClient.AtualizarNumeroCupom(oAutorizacaoConfirmacaoRequest);
+                    AtualizarNumeroCupomResult = oClient.AtualizarNumeroCupom(oAtualizarNumeroCupomRequest);
 
-                oIntegraFuncional.Codigo = AtualizarNumeroCupomResult.Codigo.ToString();
-                oIntegraFuncional.Descricao = AtualizarNumeroCupomResult.Descricao.ToString();
+                oCupomResponse.Codigo = AtualizarNumeroCupomResult.Codigo.ToString();
+                oCupomResponse.Descricao = AtualizarNumeroCupomResult.Descricao.ToString();
 
-                return oIntegraFuncional;
+                return oCupomResponse;
             }
             catch (Exception ex)
             {
@@ -255,7 +255,7 @@ namespace MELVANIX
         {
             // Only the identifiers, code, message and ValorTotal are filled in; the other totals
             // stay at zero.
-            IntegraFuncionalAutorizacaoResponse oIntegraFuncional = new IntegraFuncionalAutorizacaoResponse();
+            IntegraFuncionalAutorizacaoResponse oAutorizacaoResponse = new IntegraFuncionalAutorizacaoResponse();
             try
             {
                 AutorizacaoCancelamentoRequest oAutorizacaoCancelamentoRequest = new AutorizacaoCancelamentoRequest();
@@ -274,15 +274,15 @@ namespace MELVANIX
                 using (AutorizadorServiceClient oClient = new AutorizadorServiceClient())
                     CancelarAutorizacaoResult = oClient.CancelarAutorizacao(oAutorizacaoCancelamentoRequest);
 
-                oIntegraFuncional.DataAutorizacao = CancelarAutorizacaoResult.DataAutorizacao;
-                oIntegraFuncional.NumeroAutorizacao = CancelarAutorizacaoResult.NumeroAutorizacao;
-                oIntegraFuncional.NumeroSequencial = CancelarAutorizacaoResult.NumeroSequencial;
-                oIntegraFuncional.Codigo = CancelarAutorizacaoResult.Codigo.ToString();
-                oIntegraFuncional.Mensagem = CancelarAutorizacaoResult.Descricao.ToString();
-                oIntegraFuncional.ValorTotal = CancelarAutorizacaoResult.ValorTotal;
+                oAutorizacaoResponse.DataAutorizacao = CancelarAutorizacaoResult.DataAutorizacao;
+                oAutorizacaoResponse.NumeroAutorizacao = CancelarAutorizacaoResult.NumeroAutorizacao;
+                oAutorizacaoResponse.NumeroSequencial = CancelarAutorizacaoResult.NumeroSequencial;
+                oAutorizacaoResponse.Codigo = CancelarAutorizacaoResult.Codigo.ToString();
+                oAutorizacaoResponse.Mensagem = CancelarAutorizacaoResult.Descricao.ToString();
+                oAutorizacaoResponse.ValorTotal = CancelarAutorizacaoResult.ValorTotal;
 
 
-                return oIntegraFuncional;
+                return oAutorizacaoResponse;
             }
             catch (Exception ex)
             {
