@@ -87,17 +87,14 @@ namespace MELVANIX
                 // Count and surfaces as the rethrown message.
                 oSolicitarAutorizacao.ListaProdutos = new List<AutorizadorService.ProdutoAutorizacao>();
 
-                AutorizadorService.ProdutoAutorizacao aProduto = new AutorizadorService.ProdutoAutorizacao();
-
                 for (int i = 0; i < ListaProdutos.Count; i++)
                 {
-                    aProduto = new AutorizadorService.ProdutoAutorizacao();
+                    AutorizadorService.ProdutoAutorizacao aProduto = new AutorizadorService.ProdutoAutorizacao();
                     aProduto.Ean = ListaProdutos[i].Ean;
                     // NumeroCrmo is always sent as "0" whatever the caller supplied; the other
                     // prescriber fields (TipoCrmo, UfCrmo) are passed through.
                     aProduto.NumeroCrmo = "0";
-                    // Quantidade is already Int32, so the conversion leaves the value unchanged.
-                    aProduto.Quantidade = Convert.ToInt32(ListaProdutos[i].Quantidade);
+                    aProduto.Quantidade = ListaProdutos[i].Quantidade;
                     aProduto.TipoCrmo = ListaProdutos[i].TipoCrmo;
                     aProduto.UfCrmo = ListaProdutos[i].UfCrmo;
                     aProduto.ValorUnitario = ListaProdutos[i].ValorUnitario;
@@ -127,8 +124,6 @@ namespace MELVANIX
                 // failure even though the service answered.
                 oAutorizacaoResponse.Mensagem = oSolicitarAutorizacaoResult.Descricao.ToString();
 
-                ProdutoAutorizacao oProdutoAutorizacao = new ProdutoAutorizacao();
-
                 // The returned product list is rebuilt from the service's items, which carry
                 // QuantidadeReceitada, a field not sent in the request.
                 oAutorizacaoResponse.ListaProdutos = new ListaProdutos();
@@ -137,7 +132,7 @@ namespace MELVANIX
                 // reported as an error.
                 for (int i = 0; i < oSolicitarAutorizacaoResult.ListaProdutos.Count; i++)
                 {
-                    oProdutoAutorizacao = new ProdutoAutorizacao();
+                    ProdutoAutorizacao oProdutoAutorizacao = new ProdutoAutorizacao();
                     oProdutoAutorizacao.DataReceita = oSolicitarAutorizacaoResult.ListaProdutos[i].DataReceita;
                     oProdutoAutorizacao.Ean = oSolicitarAutorizacaoResult.ListaProdutos[i].Ean;
                     oProdutoAutorizacao.NumeroCrmo = oSolicitarAutorizacaoResult.ListaProdutos[i].NumeroCrmo;
